@@ -12,12 +12,38 @@ namespace EasyZDAQ
 	public partial class Procedura_guidata : System.Windows.Forms.Form
 	{
 		
+		//Variabili
+		private clsSeriale mCom;
+		private clsModbus mRtu;
+		private TabPage[] tabs;
+		private int stato;
+		private string sezMain, KeyCNFIN, KeyFilter, KeyRadice, KeyISCAM, KeyFSCAM, KeyISCALA, KeyFSCALA, KeyBurnout, KeyCollegamentoRTD;
+		private string KeyTipoUscitaAnal, KeyOutputHighLimit, KeyOutputLowLimit, KeySetpoint, KeyGain, KeyDerTime, KeyIntTime, KeyManReset;
+		private string KeyOutputIniziale, KeyTipoRegolazione, KeyPIDMode, KeyTimeout, KeyTimeoutAction;
+		private string keyModAddr, keyModBaud, keyModParity, keyModResponse;
+		private int[] VALIs;
+		private int dimVALIS;
+		private string wkdir;
+		private string[] ra_values;
+		private int ra_index, ra_addr, ra_addr_max, ra_total, ra_tent;
+		private bool ra_newAddr;
+		private bool offline;
+		private string inifile;
+		private string cult;
+		private string sezGenerale = "GENERAL";
+		private string keyLang = "LANGUAGE";
+		private string keyWkDir = "WORKING DIRECTORY";
+		private string keyUpdate = "UPDATE";
+		private string keyUpdateName = "UPDATE NAME";
+		private string sezHelp = "HELP_";
+		//Configurazione di default, accanto all'eseguibile
+		private string default_ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default.ini");
+		
 		//Init
-		private void loadCfgDefFromFile()
+		private bool loadCfgDefFromFile(string fileName)
 		{
 			try
 			{
-				string fileName = default_ini;
 				// An empty or non-numeric value makes ToDecimal throw. The catch then ends the
 				// load, so fields after the failing key keep whatever they already showed.
 				NumericUpDownModbusNewAddr.Value = Conversions.ToDecimal(clsINI.INI_LEGGI(fileName, sezMain, keyModAddr, ""));
@@ -52,12 +78,14 @@ namespace EasyZDAQ
 				_cb = ComboBoxCollegamentoRTD;
 				decodeCmb(ref _cb, clsINI.INI_LEGGI(fileName, sezMain, KeyCollegamentoRTD, ""));
 				ComboBoxCollegamentoRTD = _cb;
+				return true;
 			}
 			catch (System.Exception excep)
 			{
 				// One message covers every key. It does not say which entry failed.
 				string messaggio_errore = EasyZDAQ.My.Resources.Resources.ErrLoadFileDef;
 				visualizzaMsgErrore(messaggio_errore, excep);
+				return false;
 			}
 		}
 		
@@ -298,7 +326,7 @@ namespace EasyZDAQ
 				if (cmbModbusParity.SelectedIndex == 0) {
 					parity = Parity.None;
 				}
-				else if (cmbModbusParity.SelectedIndex == 1) {
+				else if (cmbModbusParity.SelectedIndex == 2) {
 					parity = Parity.Even;
 				}
 				else {
@@ -350,9 +378,9 @@ namespace EasyZDAQ
 				else {
 					ComboBoxDelayModbus.SelectedIndex = 0;
 				}
-				// Bit 8 means parity is on, and bit 32 then selects combo index 2.
+				// Bit 8 means parity is on, and bit 16 then selects combo index 2.
 				if ((asd[1] & 8) != 0) {
-					if ((asd[1] & 32) != 0) {
+					if ((asd[1] & 16) != 0) {
 						ComboBoxNewParity.SelectedIndex = 2;
 					}
 					else {
@@ -490,9 +518,6 @@ namespace EasyZDAQ
 					btnAvanti.Enabled = false;
 					btnIndietro.Enabled = false;
 					nuovaTab();
-				}
-				if (mCom.Serial_isOpen()) {
-					mCom.Serial_Close();
 				}
 				int[] igoods = new int[0];
 				// Pulisco la progress bar;
@@ -855,16 +880,301 @@ namespace EasyZDAQ
 			{
 				// A failed clone returns to state 2 with default serial settings and restarts the
 				// port scan.
-				stato = 2;
-				txtStato.Text = EasyZDAQ.My.Resources.Resources.StNonConnesso;
+				btnRicercaAut_Click(sender, e);
+			}
+		}
+		
+		//Stato 1 - Ricerca automatica
+		private void btnRicercaAut_Click(object sender, EventArgs e)
+		{
+			stato = 2;
+			txtStato.Text = EasyZDAQ.My.Resources.Resources.StNonConnesso;
+			nuovaTab();
+			btnIndietro.Enabled = true;
+			btnAvanti.Enabled = true;
+			cmbModbusParity.SelectedIndex = 0;
+			cmbModbusBaud.SelectedIndex = 6;
+			Timer2_action();
+			Timer2.Start();
+			setOffline(false);
+		}
+		
+		private void Procedura_guidata_Load(object sender, EventArgs e)
+		{
+			tabs = new TabPage[] { TabPage9, TabPage10, TabPage11, TabPage12, TabPage24, TabPage25, TabPage30, TabPage32, TabPage34, TabPage35, TabPage36, TabPage37 };
+			Label_versione.Text = Label_versione.Text + " " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
+			loadCfgDefFromFile(default_ini);
+			cmbModbusBaud.SelectedIndex = 4;
+			cmbModbusParity.SelectedIndex = 0;
+			Timer2_action();
+			if (cmbModbusCom.Items.Count > 0) {
+				cmbModbusCom.SelectedIndex = 0;
+			}
+			Timer2.Start();
+			txtStato.Text = EasyZDAQ.My.Resources.Resources.StNonConnesso;
+			stato = 0;
+			nuovaTab();
+			btnAvanti.Enabled = true;
+			btnIndietro.Enabled = false;
+		}
+		
+		private void Procedura_guidata_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			Timer2.Stop();
+			Timer3.Stop();
+			Timer4.Stop();
+			if (mCom.Serial_isOpen()) {
+				mCom.Serial_Close();
+			}
+		}
+		
+		//Mostro la sola pagina dello stato corrente
+		private void nuovaTab()
+		{
+			TabControl1.TabPages.Clear();
+			TabControl1.TabPages.Add(tabs[stato]);
+		}
+		
+		//Click del tasto Avanti
+		private void btnAvanti_Click(object sender, EventArgs e)
+		{
+			switch (stato) {
+				case 0:
+					stato = 1;
+					break;
+				case 2:
+					// Avvio la ricerca automatica: Timer3 prova un indirizzo a ogni tick
+					ra_index = 0;
+					ra_tent = 0;
+					ra_total = 0;
+					ra_newAddr = true;
+					foreach (string valori in ra_values) {
+						string[] indirizzi = valori.Split(',')[2].Split('-');
+						ra_total = ra_total + Conversions.ToInteger(indirizzi[1]) - Conversions.ToInteger(indirizzi[0]) + 1;
+					}
+					pBarRicercaAut.Maximum = ra_total;
+					pBarRicercaAut.Value = 0;
+					btnAvanti.Enabled = false;
+					Timer3.Start();
+					return;
+				case 3:
+					stato = 5;
+					break;
+				case 4:
+					stato = 7;
+					break;
+				case 11:
+					if (!checkConnected()) {
+						visualizzaMsg(EasyZDAQ.My.Resources.Resources.NonTrovato);
+						return;
+					}
+					mCom.Serial_Close();
+					txtStato.Text = EasyZDAQ.My.Resources.Resources.StConnesso;
+					stato = 7;
+					break;
+			}
+			nuovaTab();
+			btnIndietro.Enabled = true;
+			btnAvanti.Enabled = false;
+		}
+		
+		//Click del tasto Indietro: la pagina precedente di ogni stato
+		private void btnIndietro_Click(object sender, EventArgs e)
+		{
+			int[] precedente = { 0, 0, 1, 9, 1, 3, 7, 1, 7, 8, 5, 1 };
+			Timer3.Stop();
+			Timer4.Stop();
+			stato = precedente[stato];
+			if (stato == 3) {
+				stato3();
+			}
+			nuovaTab();
+			btnIndietro.Enabled = stato != 0;
+			btnAvanti.Enabled = stato == 0 || stato == 3;
+		}
+		
+		//Stato 2 - Ricerca automatica, un indirizzo a ogni tick per ogni voce di ra_values ("baud,parità,primo-ultimo indirizzo")
+		private void Timer3_Tick(object sender, EventArgs e)
+		{
+			if (ra_newAddr) {
+				string[] valori = ra_values[ra_index].Split(',');
+				cmbModbusBaud.SelectedIndex = Conversions.ToInteger(valori[0]);
+				cmbModbusParity.SelectedIndex = Conversions.ToInteger(valori[1]);
+				ra_addr = Conversions.ToInteger(valori[2].Split('-')[0]);
+				ra_addr_max = Conversions.ToInteger(valori[2].Split('-')[1]);
+				ra_newAddr = false;
+			}
+			numModbusAddr.Value = ra_addr;
+			ra_tent = ra_tent + 1;
+			pBarRicercaAut.Value = ra_tent;
+			if (checkConnected()) {
+				Timer3.Stop();
+				mCom.Serial_Close();
+				txtStato.Text = EasyZDAQ.My.Resources.Resources.StConnesso;
+				stato = 7;
 				nuovaTab();
 				btnIndietro.Enabled = true;
-				btnAvanti.Enabled = true;
-				cmbModbusParity.SelectedIndex = 0;
-				cmbModbusBaud.SelectedIndex = 6;
-				Timer2_action();
-				Timer2.Start();
+				btnAvanti.Enabled = false;
+				return;
 			}
+			ra_addr = ra_addr + 1;
+			if (ra_addr > ra_addr_max) {
+				ra_index = ra_index + 1;
+				ra_newAddr = true;
+				if (ra_index == ra_values.Length) {
+					Timer3.Stop();
+					visualizzaMsg(EasyZDAQ.My.Resources.Resources.NonTrovato);
+					btnAvanti.Enabled = true;
+				}
+			}
+		}
+		
+		//Apro la porta con i parametri dati e leggo un registro dello strumento; la porta resta aperta
+		private bool checkConnected(string com, int baud, int parity, int address)
+		{
+			try {
+				if (mCom.Serial_isOpen()) {
+					mCom.Serial_Close();
+				}
+				mCom.Serial_Open(com, baud, (Parity) parity, 8, StopBits.One, 300, Handshake.None);
+				mRtu.Modbus_setSerial(ref mCom);
+				mRtu.Address = address;
+				return mRtu.Read_Holding_Registers(8, 1).Length != 0;
+			} catch (System.Exception) {
+				return false;
+			}
+		}
+		
+		//Ricerca: verifico lo strumento con i campi di connessione; una prova non deve durare secondi
+		private bool checkConnected()
+		{
+			try {
+				mRtu.Timeout = 200;
+				mRtu.nRetry = 1;
+				string baud_string = (string) cmbModbusBaud.Items[cmbModbusBaud.SelectedIndex];
+				baud_string = baud_string.Substring(0, baud_string.IndexOf(" "));
+				Parity parity = cmbModbusParity.SelectedIndex == 0 ? Parity.None : cmbModbusParity.SelectedIndex == 2 ? Parity.Even : Parity.Odd;
+				return checkConnected((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), (int) parity, Convert.ToInt32(numModbusAddr.Value));
+			} catch (System.Exception) {
+				return false;
+			}
+		}
+		
+		//Modalità offline - cerco lo strumento all'indirizzo 1 alle velocità di ra_values
+		private bool ricercaOffline()
+		{
+			numModbusAddr.Value = 1;
+			foreach (string valori in ra_values) {
+				cmbModbusBaud.SelectedIndex = Conversions.ToInteger(valori.Split(',')[0]);
+				cmbModbusParity.SelectedIndex = Conversions.ToInteger(valori.Split(',')[1]);
+				if (checkConnected()) {
+					mCom.Serial_Close();
+					setOffline(false);
+					return true;
+				}
+			}
+			return false;
+		}
+		
+		private void setOffline(bool valore)
+		{
+			offline = valore;
+		}
+		
+		private void btnOffline_Click(object sender, EventArgs e)
+		{
+			setOffline(true);
+			stato = 4;
+			nuovaTab();
+			btnIndietro.Enabled = true;
+			btnAvanti.Enabled = true;
+		}
+		
+		//Stato 7 - Clonazione su più strumenti
+		private void btnSendMultipleStrum_Click(object sender, EventArgs e)
+		{
+			stato = 6;
+			nuovaTab();
+			btnIndietro.Enabled = true;
+			btnAvanti.Enabled = false;
+		}
+		
+		//Stato 5 - Invio come btnSendStrum_Click (ricerca offline compresa) con la barra di questa pagina
+		private void Btn_InviaCfg_Click(object sender, EventArgs e)
+		{
+			ProgressBar _pb = pBar3;
+			pBar3 = pBar1;
+			btnSendStrum_Click(sender, e);
+			pBar3 = _pb;
+		}
+		
+		//Stato 3 - Abilito i riquadri che valgono per il tipo di ingresso (0-10 V, 4-20 mA, Pt100, TC K)
+		private void stato3()
+		{
+			DratefenGroupBoxRadice.Enabled = ComboBoxCNFIN.SelectedIndex < 2;
+			DratefenGroupBoxSensoreTemperatura.Enabled = ComboBoxCNFIN.SelectedIndex >= 2;
+			DratefenGroupBoxRTD.Enabled = ComboBoxCNFIN.SelectedIndex == 2;
+		}
+		
+		private void ComboBoxCNFIN_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			stato3();
+		}
+		
+		//Stato 8 - Carico la configurazione da un file della cartella di lavoro
+		private void btnLoadFile_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = new OpenFileDialog();
+			dialog.InitialDirectory = clsINI.INI_LEGGI(inifile, sezGenerale, keyWkDir, "");
+			dialog.Filter = "INI (*.ini)|*.ini|*.*|*.*";
+			if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK && loadCfgDefFromFile(dialog.FileName)) {
+				stato = 9;
+				nuovaTab();
+				btnIndietro.Enabled = true;
+				btnAvanti.Enabled = false;
+			}
+		}
+		
+		//Seleziono la voce della combo con l'indice scritto nel valore
+		private void decodeCmb(ref ComboBox cb, string valore)
+		{
+			cb.SelectedIndex = Conversions.ToInteger(valore);
+		}
+		
+		//Valore a 16 bit in complemento a due: l'inverso di getint
+		private int Int32_To_UnsignedShort(int val)
+		{
+			return val & 0xFFFF;
+		}
+		
+		//Passo dall'inglese all'italiano e viceversa: i messaggi cambiano subito, le scritte al prossimo avvio
+		private void cambiaLingua(bool sh)
+		{
+			cult = cult == "it" ? "en" : "it";
+			clsINI.INI_SCRIVI(inifile, sezGenerale, keyLang, cult);
+			Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture(cult);
+			Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture(cult);
+			if (sh) {
+				visualizzaMsg(EasyZDAQ.My.Resources.Resources.CambioLingua);
+			}
+		}
+		
+		private void visualizzaMsg(string testo)
+		{
+			MessageBox.Show(testo, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+		
+		private void visualizzaMsgErrore(string testo, Exception ex)
+		{
+			if (ex != null) {
+				testo = testo + Environment.NewLine + ex.Message;
+			}
+			MessageBox.Show(testo, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+		
+		private bool visualizzaConfermaMsg(string testo)
+		{
+			return MessageBox.Show(testo, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes;
 		}
 	}
 }
