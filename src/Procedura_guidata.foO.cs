@@ -723,9 +723,10 @@ namespace EasyZDAQ
 		{
 			Version version = null;
 			string urlPath = "";
+			System.Xml.XmlTextReader reader = null;
 			try {
 				string updateFullPath = clsINI.INI_LEGGI(inifile, sezGenerale, keyUpdate, "");
-				System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(updateFullPath);
+				reader = new System.Xml.XmlTextReader(updateFullPath);
 				// No resolver is used, so external entities and DTDs named by the downloaded file
 				// are not fetched.
 				reader.XmlResolver = null;
@@ -765,6 +766,9 @@ namespace EasyZDAQ
 				}
 				return;
 			} catch (System.Exception ex) {
+				if (reader != null) {
+					reader.Close();
+				}
 				visualizzaMsgErrore(EasyZDAQ.My.Resources.Resources.Aggiornamento, ex);
 			}
 		}

@@ -192,7 +192,9 @@ public class ProceduraGuidataTests : IDisposable
 		f.btnIndietro.PerformClick();
 		f.btnIndietro.PerformClick();
 		Ferma();
+		f.cmbModbusParity.SelectedIndex = 2;
 		Assert.StartsWith(R.ReadErr, Esegui(f.btnLoadStrum.PerformClick).Single());
+		Assert.Equal(Parity.Even, ((SerialPort)Campo(Campo(f, "mCom"), "porta")).Parity);
 		Pagina(f.TabPage10);
 	}
 
