@@ -144,72 +144,72 @@ namespace EasyZDAQ
 				mRtu.nRetry = 3;
 				mRtu.Address = Convert.ToInt32(numModbusAddr.Value);
 				mRtu.Timeout = 1000;
-				int[] asd = new int[1]; //010
-				asd[0] = Convert.ToInt32(NumericUpDownModbusNewAddr.Value);
+				int[] registri = new int[1]; //010
+				registri[0] = Convert.ToInt32(NumericUpDownModbusNewAddr.Value);
 				// The low byte is the new address and the high byte is the baud combo index. For
 				// example, address 5 with baud index 3 gives 3*256+5 = 773.
-				asd[0] = asd[0] + ComboBoxNewBaud.SelectedIndex * 256;
+				registri[0] = registri[0] + ComboBoxNewBaud.SelectedIndex * 256;
 				// An empty reply means the write failed. Every write below stops the whole send at
 				// the first failure, so later registers keep their old values.
-				if (mRtu.Write_Single_Register(0x48, asd[0]).Length == 0) {
+				if (mRtu.Write_Single_Register(0x48, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
 				pBar1.Value = 8;
-				asd = new int[1]; //011
+				registri = new int[1]; //011
 				// The high byte is the input type index plus one, and the low byte is the filter
 				// index. receiveModbus subtracts the same one back.
-				asd[0] = (ComboBoxCNFIN.SelectedIndex + 1) * 256;
-				asd[0] = asd[0] + ComboBoxTFILTRO.SelectedIndex;
-				if (mRtu.Write_Single_Register(0x41, asd[0]).Length == 0) {
+				registri[0] = (ComboBoxCNFIN.SelectedIndex + 1) * 256;
+				registri[0] = registri[0] + ComboBoxTFILTRO.SelectedIndex;
+				if (mRtu.Write_Single_Register(0x41, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
 				pBar1.Value = 16;
 				//inserisco i valori registro delle configurazioni su 16 bit parte 1
-				asd = new int[5];
+				registri = new int[5];
 				// Each scale value is sent as one 16-bit register. getint turns it back into a
 				// signed value on read.
-				asd[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownFSCAM.Value));
-				if (mRtu.Write_Single_Register(0x42, asd[0]).Length == 0)
+				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownFSCAM.Value));
+				if (mRtu.Write_Single_Register(0x42, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
-				asd[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCAM.Value));
-				if (mRtu.Write_Single_Register(0x43, asd[0]).Length == 0)
+				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCAM.Value));
+				if (mRtu.Write_Single_Register(0x43, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
-				asd[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownFSCALA.Value));
-				if (mRtu.Write_Single_Register(0x44, asd[0]).Length == 0)
+				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownFSCALA.Value));
+				if (mRtu.Write_Single_Register(0x44, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
-				asd[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCALA.Value));
-				if (mRtu.Write_Single_Register(0x45, asd[0]).Length == 0)
+				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCALA.Value));
+				if (mRtu.Write_Single_Register(0x45, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
 				pBar1.Value = 24;
-				asd = new int[1]; //019
+				registri = new int[1]; //019
 				// Register bit layout: delay index*4, parity on (8), parity even (16), radix
 				// (256), burnout (512), RTD wiring (16384). For example, delay 1, parity index 2,
 				// radix 1 gives 4+8+16+256 = 284.
-				asd[0] = ComboBoxDelayModbus.SelectedIndex * 4;
+				registri[0] = ComboBoxDelayModbus.SelectedIndex * 4;
 				if (ComboBoxNewParity.SelectedIndex > 0) {
-					asd[0] = asd[0] + 8;
+					registri[0] = registri[0] + 8;
 				}
 				if (ComboBoxNewParity.SelectedIndex == 2) {
-					asd[0] = asd[0] + 16;
+					registri[0] = registri[0] + 16;
 				}
-				asd[0] = asd[0] + ComboBoxRadice.SelectedIndex * 256;
-				asd[0] = asd[0] + ComboBoxBurnout.SelectedIndex * 512;
-				asd[0] = asd[0] + ComboBoxCollegamentoRTD.SelectedIndex * 16384;
-				if (mRtu.Write_Single_Register(0x49, asd[0]).Length == 0) {
+				registri[0] = registri[0] + ComboBoxRadice.SelectedIndex * 256;
+				registri[0] = registri[0] + ComboBoxBurnout.SelectedIndex * 512;
+				registri[0] = registri[0] + ComboBoxCollegamentoRTD.SelectedIndex * 16384;
+				if (mRtu.Write_Single_Register(0x49, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
 					return function_ret;
 				}
@@ -340,47 +340,47 @@ namespace EasyZDAQ
 				mRtu.Address = Convert.ToInt32(numModbusAddr.Value);
 				// Reads use a shorter timeout than writes (600 against 1000 ms).
 				mRtu.Timeout = 600;
-				int[] asd = new int[0];
+				int[] registri = new int[0];
 				pBar2.Value = 10;
 				// 'LETTURA CONFIGURAZIONI DA SENSORE
-				asd = new int[7];
+				registri = new int[7];
 				// 'leggo i registri di configurazione ingresso
-				asd = mRtu.Read_Holding_Registers(1, 5);
-				if (asd.Length == 0) {
+				registri = mRtu.Read_Holding_Registers(1, 5);
+				if (registri.Length == 0) {
 					rcvModbusError(null);
 					return function_ret;
 				}
 				// The high byte holds the input type plus one, as written by sendModbus, and the
 				// low byte holds the filter index. A stored type of 0 gives -1, which clears the
 				// combo selection.
-				ComboBoxCNFIN.SelectedIndex = Conversions.ToInteger(Math.Round(((asd[0] & 65280) / 256d) - 1));
-				ComboBoxTFILTRO.SelectedIndex = asd[0] & 255;
-				NumericUpDownFSCAM.Value = getint(asd[1]);
-				NumericUpDownISCAM.Value = getint(asd[2]);
-				NumericUpDownFSCALA.Value = getint(asd[3]);
-				NumericUpDownISCALA.Value = getint(asd[4]);
+				ComboBoxCNFIN.SelectedIndex = Conversions.ToInteger(Math.Round(((registri[0] & 65280) / 256d) - 1));
+				ComboBoxTFILTRO.SelectedIndex = registri[0] & 255;
+				NumericUpDownFSCAM.Value = getint(registri[1]);
+				NumericUpDownISCAM.Value = getint(registri[2]);
+				NumericUpDownFSCALA.Value = getint(registri[3]);
+				NumericUpDownISCALA.Value = getint(registri[4]);
 				// 'leggo i registri generali
-				asd = new int[4];
-				// Two general registers are read. asd[0] holds baud and address, and asd[1] holds
+				registri = new int[4];
+				// Two general registers are read. registri[0] holds baud and address, and registri[1] holds
 				// the flag bits decoded below.
-				asd = mRtu.Read_Holding_Registers(8, 2);
-				if (asd.Length == 0) {
+				registri = mRtu.Read_Holding_Registers(8, 2);
+				if (registri.Length == 0) {
 					rcvModbusError(null);
 					return function_ret;
 				}
-				ComboBoxNewBaud.SelectedIndex = Conversions.ToInteger(Math.Round(((asd[0] & 65280) / 256d)));
-				NumericUpDownModbusNewAddr.Value = asd[0] & 255;
+				ComboBoxNewBaud.SelectedIndex = Conversions.ToInteger(Math.Round(((registri[0] & 65280) / 256d)));
+				NumericUpDownModbusNewAddr.Value = registri[0] & 255;
 				ComboBoxDelayModbus.SelectedIndex = 0;
 				// Only bit 4 is tested, so any delay index above 1 that was sent reads back as 1.
-				if ((asd[1] & 4) != 0) {
+				if ((registri[1] & 4) != 0) {
 					ComboBoxDelayModbus.SelectedIndex = 1;
 				}
 				else {
 					ComboBoxDelayModbus.SelectedIndex = 0;
 				}
 				// Bit 8 means parity is on, and bit 16 then selects combo index 2.
-				if ((asd[1] & 8) != 0) {
-					if ((asd[1] & 16) != 0) {
+				if ((registri[1] & 8) != 0) {
+					if ((registri[1] & 16) != 0) {
 						ComboBoxNewParity.SelectedIndex = 2;
 					}
 					else {
@@ -390,19 +390,19 @@ namespace EasyZDAQ
 				else {
 					ComboBoxNewParity.SelectedIndex = 0;
 				}
-				if ((asd[1] & 256) != 0) {
+				if ((registri[1] & 256) != 0) {
 					ComboBoxRadice.SelectedIndex = 1;
 				}
 				else {
 					ComboBoxRadice.SelectedIndex = 0;
 				}
-				if ((asd[1] & 512) != 0) {
+				if ((registri[1] & 512) != 0) {
 					ComboBoxBurnout.SelectedIndex = 1;
 				}
 				else {
 					ComboBoxBurnout.SelectedIndex = 0;
 				}
-				if ((asd[1] & 16384) != 0) {
+				if ((registri[1] & 16384) != 0) {
 					ComboBoxCollegamentoRTD.SelectedIndex = 1;
 				}
 				else {
@@ -519,31 +519,31 @@ namespace EasyZDAQ
 					btnIndietro.Enabled = false;
 					nuovaTab();
 				}
-				int[] igoods = new int[0];
+				int[] registri = new int[0];
 				// Pulisco la progress bar;
 				pBarReading.Value = 0;
-				igoods = new int[6];
+				registri = new int[6];
 				// Four registers from 18 are read. Only indices 1 to 3 are shown, and index 3
 				// carries the alarm bits.
-				igoods = mRtu.Read_Holding_Registers(18, 4);
+				registri = mRtu.Read_Holding_Registers(18, 4);
 				// If the read returns fewer than four values, indexing throws and the catch below
 				// swallows it, so the next tick simply tries again.
-				TextBoxValut.Text = Conversions.ToString(igoods[1]); //Non gestisco l'errore 'aspetto reg 15, prima parte'
-				TextBoxVallin.Text = Conversions.ToString(igoods[2]);
+				TextBoxValut.Text = Conversions.ToString(registri[1]); //Non gestisco l'errore 'aspetto reg 15, prima parte'
+				TextBoxVallin.Text = Conversions.ToString(registri[2]);
 				// Bit 512 is input overflow, 1024 is underflow and 2048 is sensor burnout.
-				if ((igoods[3] & 512) != 0) {
+				if ((registri[3] & 512) != 0) {
 					PictureBoxInputOverflow.BackgroundImage = EasyZDAQ.My.Resources.Resources.led_acceso;
 				}
 				else {
 					PictureBoxInputOverflow.BackgroundImage = EasyZDAQ.My.Resources.Resources.led_spento;
 				}
-				if ((igoods[3] & 1024) != 0) {
+				if ((registri[3] & 1024) != 0) {
 					PictureBoxInputUnderflow.BackgroundImage = EasyZDAQ.My.Resources.Resources.led_acceso;
 				}
 				else {
 					PictureBoxInputUnderflow.BackgroundImage = EasyZDAQ.My.Resources.Resources.led_spento;
 				}
-				if ((igoods[3] & 2048) != 0) {
+				if ((registri[3] & 2048) != 0) {
 					PictureBoxBurnoutSensore.BackgroundImage = EasyZDAQ.My.Resources.Resources.led_acceso;
 				}
 				else {
