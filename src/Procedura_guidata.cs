@@ -136,7 +136,7 @@ namespace EasyZDAQ
 					parity = Parity.Odd;
 				}
 				//Apro la seriale computer
-				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], (int) Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
+				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
 				//Imposto connessione modbus
 				mRtu.Modbus_setSerial(ref mCom);
 				// The link uses the module's current address (numModbusAddr). The new address only
@@ -333,7 +333,7 @@ namespace EasyZDAQ
 					parity = Parity.Odd;
 				}
 				//Apro la seriale computer
-				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], (int) Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
+				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
 				//Imposto connessione modbus
 				mRtu.Modbus_setSerial(ref mCom);
 				mRtu.nRetry = 3;
@@ -353,7 +353,7 @@ namespace EasyZDAQ
 				// The high byte holds the input type plus one, as written by sendModbus, and the
 				// low byte holds the filter index. A stored type of 0 gives -1, which clears the
 				// combo selection.
-				ComboBoxCNFIN.SelectedIndex = Conversions.ToInteger(Math.Round(((registri[0] & 65280) / 256d) - 1));
+				ComboBoxCNFIN.SelectedIndex = (registri[0] & 65280) / 256 - 1;
 				ComboBoxTFILTRO.SelectedIndex = registri[0] & 255;
 				NumericUpDownFSCAM.Value = getint(registri[1]);
 				NumericUpDownISCAM.Value = getint(registri[2]);
@@ -368,7 +368,7 @@ namespace EasyZDAQ
 					rcvModbusError(null);
 					return function_ret;
 				}
-				ComboBoxNewBaud.SelectedIndex = Conversions.ToInteger(Math.Round(((registri[0] & 65280) / 256d)));
+				ComboBoxNewBaud.SelectedIndex = (registri[0] & 65280) / 256;
 				NumericUpDownModbusNewAddr.Value = registri[0] & 255;
 				ComboBoxDelayModbus.SelectedIndex = 0;
 				// Only bit 4 is tested, so any delay index above 1 that was sent reads back as 1.
@@ -502,14 +502,14 @@ namespace EasyZDAQ
 				else {
 					parity = Parity.Odd;
 				}
-				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], (int) Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
+				mCom.Serial_Open((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), parity, 8, StopBits.One, 300, Handshake.None);
 				mRtu.Modbus_setSerial(ref mCom);
 				mRtu.nRetry = 3;
 				mRtu.Address = Convert.ToInt32(numModbusAddr.Value);
 				mRtu.Timeout = 1000;//messo a 1 secondo 19/12/2016
 				// On a failed check the timer stops and the wizard drops to state 1, but this tick
 				// still carries on to the read below.
-				if (!checkConnected((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], (int) Conversions.ToInteger(baud_string), (int)parity, System.Convert.ToInt32(numModbusAddr.Value))) {
+				if (!checkConnected((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), parity, System.Convert.ToInt32(numModbusAddr.Value))) {
 					Timer4.Stop();
 					visualizzaMsg(EasyZDAQ.My.Resources.Resources.CambioParModbus);
 					txtStato.Text = EasyZDAQ.My.Resources.Resources.StNonConnesso;
@@ -1034,13 +1034,13 @@ namespace EasyZDAQ
 		}
 		
 		//Apro la porta con i parametri dati e leggo un registro dello strumento; la porta resta aperta
-		private bool checkConnected(string com, int baud, int parity, int address)
+		private bool checkConnected(string com, int baud, Parity parity, int address)
 		{
 			try {
 				if (mCom.Serial_isOpen()) {
 					mCom.Serial_Close();
 				}
-				mCom.Serial_Open(com, baud, (Parity) parity, 8, StopBits.One, 300, Handshake.None);
+				mCom.Serial_Open(com, baud, parity, 8, StopBits.One, 300, Handshake.None);
 				mRtu.Modbus_setSerial(ref mCom);
 				mRtu.Address = address;
 				return mRtu.Read_Holding_Registers(8, 1).Length != 0;
@@ -1058,7 +1058,7 @@ namespace EasyZDAQ
 				string baud_string = (string) cmbModbusBaud.Items[cmbModbusBaud.SelectedIndex];
 				baud_string = baud_string.Substring(0, baud_string.IndexOf(" "));
 				Parity parity = cmbModbusParity.SelectedIndex == 0 ? Parity.None : cmbModbusParity.SelectedIndex == 2 ? Parity.Even : Parity.Odd;
-				return checkConnected((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), (int) parity, Convert.ToInt32(numModbusAddr.Value));
+				return checkConnected((string) cmbModbusCom.Items[cmbModbusCom.SelectedIndex], Conversions.ToInteger(baud_string), parity, Convert.ToInt32(numModbusAddr.Value));
 			} catch (System.Exception) {
 				return false;
 			}
