@@ -111,7 +111,6 @@ namespace EasyZDAQ
 		
 		public bool sendModbus(ref ProgressBar pBar1, bool sh = true)
 		{
-			bool function_ret = false;
 			System.Exception modbusException = null;
 			try {
 				// The port is closed first so it reopens with the COM, baud and parity now chosen
@@ -153,7 +152,7 @@ namespace EasyZDAQ
 				// the first failure, so later registers keep their old values.
 				if (mRtu.Write_Single_Register(0x48, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				pBar1.Value = 8;
 				registri = new int[1]; //011
@@ -163,7 +162,7 @@ namespace EasyZDAQ
 				registri[0] = registri[0] + ComboBoxTFILTRO.SelectedIndex;
 				if (mRtu.Write_Single_Register(0x41, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				pBar1.Value = 16;
 				//inserisco i valori registro delle configurazioni su 16 bit parte 1
@@ -174,25 +173,25 @@ namespace EasyZDAQ
 				if (mRtu.Write_Single_Register(0x42, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCAM.Value));
 				if (mRtu.Write_Single_Register(0x43, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownFSCALA.Value));
 				if (mRtu.Write_Single_Register(0x44, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				registri[0] = Int32_To_UnsignedShort(Convert.ToInt32(NumericUpDownISCALA.Value));
 				if (mRtu.Write_Single_Register(0x45, registri[0]).Length == 0)
 				{
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				pBar1.Value = 24;
 				registri = new int[1]; //019
@@ -211,7 +210,7 @@ namespace EasyZDAQ
 				registri[0] = registri[0] + ComboBoxCollegamentoRTD.SelectedIndex * 16384;
 				if (mRtu.Write_Single_Register(0x49, registri[0]).Length == 0) {
 					sendModbusError(ref modbusException, sh);
-					return function_ret;
+					return false;
 				}
 				// 'INVIO CONFIGURAZIONI: Inizio procedura di memorizzazione dati modbus sul sensore
 				pBar1.Value = 40;
@@ -225,11 +224,10 @@ namespace EasyZDAQ
 					visualizzaMsg(EasyZDAQ.My.Resources.Resources.SendOk);
 				}
 				// Reaching this line means every checked write returned a reply.
-				return function_ret = true;
+				return true;
 			} catch (System.Exception excep) {
-				System.Exception ex = excep;
-				sendModbusError(ref ex, sh);
-				return function_ret = false;
+				sendModbusError(ref excep, sh);
+				return false;
 			}
 		}
 		
@@ -314,7 +312,6 @@ namespace EasyZDAQ
 		
 		private bool receiveModbus()
 		{
-			bool function_ret = false;
 			try {
 				if (mCom.Serial_isOpen()) {
 					mCom.Serial_Close();
@@ -340,15 +337,14 @@ namespace EasyZDAQ
 				mRtu.Address = Convert.ToInt32(numModbusAddr.Value);
 				// Reads use a shorter timeout than writes (600 against 1000 ms).
 				mRtu.Timeout = 600;
-				int[] registri = new int[0];
+				int[] registri;
 				pBar2.Value = 10;
 				// 'LETTURA CONFIGURAZIONI DA SENSORE
-				registri = new int[7];
 				// 'leggo i registri di configurazione ingresso
 				registri = mRtu.Read_Holding_Registers(1, 5);
 				if (registri.Length == 0) {
 					rcvModbusError(null);
-					return function_ret;
+					return false;
 				}
 				// The high byte holds the input type plus one, as written by sendModbus, and the
 				// low byte holds the filter index. A stored type of 0 gives -1, which clears the
@@ -360,13 +356,12 @@ namespace EasyZDAQ
 				NumericUpDownFSCALA.Value = getint(registri[3]);
 				NumericUpDownISCALA.Value = getint(registri[4]);
 				// 'leggo i registri generali
-				registri = new int[4];
 				// Two general registers are read. registri[0] holds baud and address, and registri[1] holds
 				// the flag bits decoded below.
 				registri = mRtu.Read_Holding_Registers(8, 2);
 				if (registri.Length == 0) {
 					rcvModbusError(null);
-					return function_ret;
+					return false;
 				}
 				ComboBoxNewBaud.SelectedIndex = (registri[0] & 65280) / 256;
 				NumericUpDownModbusNewAddr.Value = registri[0] & 255;
@@ -412,11 +407,10 @@ namespace EasyZDAQ
 				// 'CHIUDO LA PORTA SERIALE
 				mCom.Serial_Close();
 				visualizzaMsg(EasyZDAQ.My.Resources.Resources.ReadOk);
-				return function_ret = true;
+				return true;
 			} catch (System.Exception excep) {
-				System.Exception ex = excep;
-				rcvModbusError(ex);
-				return function_ret = false;
+				rcvModbusError(excep);
+				return false;
 			}
 		}
 		private void rcvModbusError(Exception ex)
@@ -519,10 +513,9 @@ namespace EasyZDAQ
 					btnIndietro.Enabled = false;
 					nuovaTab();
 				}
-				int[] registri = new int[0];
+				int[] registri;
 				// Pulisco la progress bar;
 				pBarReading.Value = 0;
-				registri = new int[6];
 				// Four registers from 18 are read. Only indices 1 to 3 are shown, and index 3
 				// carries the alarm bits.
 				registri = mRtu.Read_Holding_Registers(18, 4);
