@@ -1744,7 +1744,7 @@ namespace EasyZDAQ
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value1 = new EventHandler(Timer2_Tick_1);
+                EventHandler value1 = new EventHandler(Timer2_Tick);
                 if (_Timer2 != null)
                 {
                     _Timer2.Tick -= value1;

@@ -240,10 +240,10 @@ namespace EasyZDAQ
 				// The module sends the float's high word first. Bytes are placed for little-endian
 				// BitConverter. For example, 1.0f arrives as reply[ind]=0x3F80,
 				// reply[ind+1]=0x0000.
-				u[0+1] = Convert.ToByte(reply[ind + 1] / 256);
+				u[1] = Convert.ToByte(reply[ind + 1] / 256);
 				u[0] = Convert.ToByte(reply[ind + 1] % 256);
-				u[2+1] = Convert.ToByte(reply[ind + 0] / 256);
-				u[2] = Convert.ToByte(reply[ind + 0] % 256);
+				u[3] = Convert.ToByte(reply[ind] / 256);
+				u[2] = Convert.ToByte(reply[ind] % 256);
 				function_ret = BitConverter.ToSingle(u, 0);
 			} else {
 				// An empty reply yields 0, which cannot be told apart from a real 0.0 reading.
@@ -256,8 +256,8 @@ namespace EasyZDAQ
 			byte[] u = BitConverter.GetBytes(s);
 			// This is the inverse of getFloat: the low word goes to ind+1 and the high word to
 			// ind.
-			reply[ind + 0+1] = u[0+1] * 256 + u[0];
-			reply[ind + 0] = u[2+1] * 256 + u[2];
+			reply[ind + 1] = u[1] * 256 + u[0];
+			reply[ind] = u[3] * 256 + u[2];
 		}
 		
 		private void sendModbusError(ref Exception ex, bool sh)
@@ -805,7 +805,7 @@ namespace EasyZDAQ
 			}
 		}
 		
-		private void Timer2_Tick_1(object sender, EventArgs e)
+		private void Timer2_Tick(object sender, EventArgs e)
 		{
 			Timer2_action();
 		}
